@@ -1,0 +1,197 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace Org.OpenAPITools.Model
+{ 
+    /// <summary>
+    /// PlaceOrderAdvanced
+    /// </summary>
+    [DataContract(Name = "PlaceOrderAdvanced")]
+    public class PlaceOrderAdvanced : IValidatableObject
+    {
+        /// <summary>
+        /// Gets or Sets ForeignShippingCountry
+        /// </summary>
+        [DataMember(Name = "foreignShippingCountry", EmitDefaultValue = false)]
+        public Country? ForeignShippingCountry { get; set; }
+        /// <summary>
+        /// Gets or Sets DeliveryMethod
+        /// </summary>
+        [DataMember(Name = "deliveryMethod", IsRequired = true, EmitDefaultValue = true)]
+        public DeliveryMethod DeliveryMethod { get; set; }
+    /// <summary>
+    /// Initializes a new instance of the <see cref="PlaceOrderAdvanced" /> class
+    /// for deserialization.
+    /// </summary>
+    [JsonConstructorAttribute]
+    protected PlaceOrderAdvanced() { }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PlaceOrderAdvanced" /> class.
+        /// </summary>
+        /// <param name="foreignShippingCountry">foreignShippingCountry.</param>
+        /// <param name="deliveryMethod">deliveryMethod (required) (default to (DeliveryMethod)0).</param>
+        /// <param name="collectionAmount">collectionAmount.</param>
+        /// <param name="foreignShippingName1">foreignShippingName1.</param>
+        /// <param name="foreignShippingName2">foreignShippingName2.</param>
+        /// <param name="foreignShippingStreet">foreignShippingStreet.</param>
+        /// <param name="foreignShippingHouseNo">foreignShippingHouseNo.</param>
+        /// <param name="foreignShippingZIP">foreignShippingZIP.</param>
+        /// <param name="foreignShippingCity">foreignShippingCity.</param>
+        /// <param name="homeAddress">homeAddress (default to false).</param>
+        /// <param name="ignoreUnavailableItems">ignoreUnavailableItems (default to false).</param>
+        /// <param name="orderComment">orderComment.</param>
+        /// <param name="orderItems">orderItems (required).</param>
+        public PlaceOrderAdvanced(Country? foreignShippingCountry = default(Country?), DeliveryMethod deliveryMethod = default(DeliveryMethod), int collectionAmount = 0, string foreignShippingName1 = default(string), string foreignShippingName2 = default(string), string foreignShippingStreet = default(string), string foreignShippingHouseNo = default(string), string foreignShippingZIP = default(string), string foreignShippingCity = default(string), bool homeAddress = false, bool ignoreUnavailableItems = false, string orderComment = default(string), List<OrderItem> orderItems = default(List<OrderItem>))
+        {
+            // DeliveryMethod is set before the null check. If the check throws, no instance is
+            // returned, so the order of these steps has no visible effect.
+            this.DeliveryMethod = deliveryMethod;
+            // to ensure "orderItems" is required (not null)
+            if (orderItems == null)
+            {
+                // Only null is rejected here; an empty list gets through. The exception message is
+                // passed as the parameter name, because the single-string ArgumentNullException
+                // constructor treats its argument that way.
+                throw new ArgumentNullException("orderItems is a required property for PlaceOrderAdvanced and cannot be null");
+            }
+            // The caller's list is kept by reference, not copied.
+            this.OrderItems = orderItems;
+            this.ForeignShippingCountry = foreignShippingCountry;
+            this.CollectionAmount = collectionAmount;
+            this.ForeignShippingName1 = foreignShippingName1;
+            this.ForeignShippingName2 = foreignShippingName2;
+            this.ForeignShippingStreet = foreignShippingStreet;
+            this.ForeignShippingHouseNo = foreignShippingHouseNo;
+            this.ForeignShippingZIP = foreignShippingZIP;
+            this.ForeignShippingCity = foreignShippingCity;
+            this.HomeAddress = homeAddress;
+            // ignoreUnavailableItems is always serialized, false included, because
+            // EmitDefaultValue is true.
+            this.IgnoreUnavailableItems = ignoreUnavailableItems;
+            this.OrderComment = orderComment;
+        }
+        
+        /// <summary>
+        /// Gets or Sets CollectionAmount
+        /// </summary>
+        [DataMember(Name = "collectionAmount", EmitDefaultValue = false)]
+        public int CollectionAmount { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets ForeignShippingName1
+        /// </summary>
+        [DataMember(Name = "foreignShippingName1", EmitDefaultValue = false)]
+        public string ForeignShippingName1 { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets ForeignShippingName2
+        /// </summary>
+        [DataMember(Name = "foreignShippingName2", EmitDefaultValue = false)]
+        public string ForeignShippingName2 { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets ForeignShippingStreet
+        /// </summary>
+        [DataMember(Name = "foreignShippingStreet", EmitDefaultValue = false)]
+        public string ForeignShippingStreet { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets ForeignShippingHouseNo
+        /// </summary>
+        [DataMember(Name = "foreignShippingHouseNo", EmitDefaultValue = false)]
+        public string ForeignShippingHouseNo { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets ForeignShippingZIP
+        /// </summary>
+        [DataMember(Name = "foreignShippingZIP", EmitDefaultValue = false)]
+        public string ForeignShippingZIP { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets ForeignShippingCity
+        /// </summary>
+        [DataMember(Name = "foreignShippingCity", EmitDefaultValue = false)]
+        public string ForeignShippingCity { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets HomeAddress
+        /// </summary>
+        [DataMember(Name = "homeAddress", EmitDefaultValue = true)]
+        public bool HomeAddress { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets IgnoreUnavailableItems
+        /// </summary>
+        [DataMember(Name = "ignoreUnavailableItems", EmitDefaultValue = true)]
+        public bool IgnoreUnavailableItems { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets OrderComment
+        /// </summary>
+        [DataMember(Name = "orderComment", EmitDefaultValue = false)]
+        public string OrderComment { get; set; }
+        
+        /// <summary>
+        /// Gets or Sets OrderItems
+        /// </summary>
+        [DataMember(Name = "orderItems", IsRequired = true, EmitDefaultValue = true)]
+        public List<OrderItem> OrderItems { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("class PlaceOrderAdvanced {\n");
+            // The country and the delivery method come first here, matching their declaration
+            // order in this class.
+            sb.Append("  ForeignShippingCountry: ").Append(ForeignShippingCountry).Append("\n");
+            sb.Append("  DeliveryMethod: ").Append(DeliveryMethod).Append("\n");
+            sb.Append("  CollectionAmount: ").Append(CollectionAmount).Append("\n");
+            sb.Append("  ForeignShippingName1: ").Append(ForeignShippingName1).Append("\n");
+            sb.Append("  ForeignShippingName2: ").Append(ForeignShippingName2).Append("\n");
+            sb.Append("  ForeignShippingStreet: ").Append(ForeignShippingStreet).Append("\n");
+            sb.Append("  ForeignShippingHouseNo: ").Append(ForeignShippingHouseNo).Append("\n");
+            sb.Append("  ForeignShippingZIP: ").Append(ForeignShippingZIP).Append("\n");
+            sb.Append("  ForeignShippingCity: ").Append(ForeignShippingCity).Append("\n");
+            sb.Append("  HomeAddress: ").Append(HomeAddress).Append("\n");
+            sb.Append("  IgnoreUnavailableItems: ").Append(IgnoreUnavailableItems).Append("\n");
+            sb.Append("  OrderComment: ").Append(OrderComment).Append("\n");
+            // Only the list's type name is printed.
+            sb.Append("  OrderItems: ").Append(OrderItems).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // orderItems is always written because it is required. A zero CollectionAmount and
+            // null strings are omitted.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // No validation is performed, so an empty OrderItems list passes.
+            yield break;
+        }
+    }
+
+}
