@@ -96,9 +96,8 @@ namespace Misadex.InterEDI
 			ArticleCategory = colParts[7];
 			//skip: article_model
 			ArticleQty = Convert.ToInt32(colParts[9]);
-			// Swaps the decimal point for a comma before parsing, so the result depends on the
-			// current culture using ',' as its decimal separator.
-			ArticlePrice = Convert.ToDecimal(colParts[10].Replace('.', ','));
+			// The price comes with a decimal point, whatever the current culture.
+			ArticlePrice = Convert.ToDecimal(colParts[10], System.Globalization.CultureInfo.InvariantCulture);
 			ArticleCurrency = colParts[11];
 			OrderRef = colParts[15];
 			Remark1 = colParts[16];
@@ -186,10 +185,9 @@ namespace Misadex.InterEDI
 				}
 				else
 				{
-					// Hex is formatted without padding, so characters below 0x10 produce a single
-					// digit (tab becomes "%9"), and characters above 0xFF produce more than two
-					// digits.
-					s += "%" + c.ToString("X");
+					// Hex is padded to two digits (tab becomes "%09"); characters above 0xFF
+					// produce more than two digits.
+					s += "%" + c.ToString("X2");
 				}
 			}
 			// The substitutions only produce hyphen forms that a decoder can read back, because a

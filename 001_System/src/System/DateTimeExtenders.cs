@@ -89,35 +89,13 @@ namespace System
             DateTime end = endDate.Subtract(endDate.TimeOfDay);
             if (start > end)
                 return 0;
-            //number of days
-            Int32 days = (int)end.Subtract(start).TotalDays + 1;
-            //number of weeks
-            Int32 weeks = days / 7;
-            // Each full week holds exactly two weekend days.
-            days -= weeks * 2;
-
-            //remove the whole weeks from the end date
-            end = end.AddDays(-(weeks * 7));
-
-            // Only the leftover partial week is checked for weekend days and a holiday.
-            if (end > start)
+            // Each day from start to end counts when it is a workday and not a holiday, as
+            // AddWorkdays counts them.
+            Int32 days = 0;
+            for (var date = start; date <= end; date = date.AddDays(1))
             {
-                //the remaining days span a weekend
-                if (start.DayOfWeek > end.DayOfWeek && end.DayOfWeek < DayOfWeek.Saturday && end.DayOfWeek > DayOfWeek.Sunday)
-                {
-                    days -= 2;
-                }
-                else
-                {
-                    if (start.DayOfWeek == DayOfWeek.Saturday || ((Int32)start.DayOfWeek) == 0)
-                        days--;
-                    if (end.DayOfWeek == DayOfWeek.Saturday || ((Int32)end.DayOfWeek) == 0)
-                        days--;
-                }
-                // Only the start date is checked for a holiday, and only when a partial week
-                // remains.
-                if (IsHoliday(start))
-                    days--;
+                if (date.IsWorkday() && !date.IsHoliday())
+                    days++;
             }
             return days;
         }
