@@ -1,5 +1,4 @@
 using Dapper;
-using DateTimeExtensions;
 using Misadex.BusinessLogic;
 using Navision;
 using Org.OpenAPITools.Client;
@@ -59,7 +58,7 @@ namespace Misadex.DalleTia
             // an empty attention adds nothing.
             LeveringsNavn2 = (head.Leveres_attention.Length > 0 ? (" " + head.Leveres_attention) : string.Empty) + head.Leveringsnavn_2;
             LeveringsGade = head.Leveringsadresse;
-            LeveringsGade2 = head.Leverandøradresse_2;
+            LeveringsGade2 = head.Leveringsadresse_2;
             LeveringsPostnr = head.Leveringspostnr_;
             LeveringsBy = head.Leveringsby;
             Remark = head.Nummer;

@@ -1,0 +1,40 @@
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// One article of a tyre order: the supplier's article number and the quantity.
+    /// </summary>
+    [DataContract(Name = "OrderItem")]
+    public class OrderItem
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OrderItem" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        protected OrderItem() { }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OrderItem" /> class.
+        /// </summary>
+        /// <param name="articleNumber">articleNumber (required).</param>
+        /// <param name="quantity">quantity (required).</param>
+        public OrderItem(int articleNumber = default(int), int quantity = default(int))
+        {
+            this.ArticleNumber = articleNumber;
+            this.Quantity = quantity;
+        }
+
+        /// <summary>
+        /// Gets or Sets ArticleNumber
+        /// </summary>
+        [DataMember(Name = "articleNumber", IsRequired = true, EmitDefaultValue = true)]
+        public int ArticleNumber { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Quantity
+        /// </summary>
+        [DataMember(Name = "quantity", IsRequired = true, EmitDefaultValue = true)]
+        public int Quantity { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// OrderedArticle2ByOrderOf; the Gamma orders use it only as a type, so it has no members yet.
+    /// </summary>
+    [DataContract(Name = "OrderedArticle2ByOrderOf")]
+    public class OrderedArticle2ByOrderOf
+    {
+    }
+}
