@@ -1,9 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
 using Misadex.DalleTia;
 using Newtonsoft.Json.Linq;
 using Org.OpenAPITools.Client;
@@ -83,13 +79,11 @@ insert into [EW$Købslinje] (Bilagsnr_, Linjenr_, Type, Nummer, Lev_Varenr_, Ant
         [Fact]
         public void ApiClientPlacesOrdersWithTheSupplier()
         {
-            var port = FreePort();
-            using (var stub = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"stubs/supplier_api.py {port} dealer secret")
-                { WorkingDirectory = RepositoryRoot(), UseShellExecute = false, RedirectStandardError = true }))
+            var port = StandIns.FreePort();
+            using (var stub = StandIns.StartPython(port, $"stubs/supplier_api.py {port} dealer secret"))
             {
                 try
                 {
-                    WaitForPort(port);
                     var baseAddress = new Uri($"http://127.0.0.1:{port}/");
                     var client = new ApiClient(baseAddress, "dealer", "secret");
 
@@ -108,39 +102,6 @@ insert into [EW$Købslinje] (Bilagsnr_, Linjenr_, Type, Nummer, Lev_Varenr_, Ant
                 finally
                 {
                     stub.Kill();
-                }
-            }
-        }
-
-        internal static string RepositoryRoot()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs")))
-                dir = dir.Parent;
-            return dir.FullName;
-        }
-
-        internal static int FreePort()
-        {
-            var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        internal static void WaitForPort(int port)
-        {
-            for (var tries = 0; ; tries++)
-            {
-                try
-                {
-                    using (new TcpClient("127.0.0.1", port))
-                        return;
-                }
-                catch (SocketException) when (tries < 100)
-                {
-                    Thread.Sleep(100);
                 }
             }
         }

@@ -48,8 +48,8 @@ namespace Misadex.DalleTia
         protected FileInfo DownloadDocumentToFile(string fileName)
         {
             var localFile = new FileInfo(Path.Combine(Config.LocalDir.FullName, fileName));
-            if (!localFile.Exists)
-                _ftp.DownloadFile(localFile.FullName, FtpPath(fileName));
+            if (!localFile.Exists && _ftp.DownloadFile(localFile.FullName, FtpPath(fileName)) != FtpStatus.Success)
+                throw new IOException("Cannot download " + FtpPath(fileName));
             localFile.Refresh();
             return localFile;
         }

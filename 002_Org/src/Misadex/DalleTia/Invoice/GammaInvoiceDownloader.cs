@@ -73,7 +73,7 @@ and h.[Leverandørnr_] = '70209089'";
         {
             // A name without '@' makes the next lines throw IndexOutOfRangeException. The general
             // catch treats that as a failure and moves the file aside at once.
-            string[] filenameParts = localInvoiceFile.Name.Split('@');
+            string[] filenameParts = Path.GetFileNameWithoutExtension(localInvoiceFile.Name).Split('@');
             var invoiceNo = filenameParts[0];
             // Leading zeros are dropped, so "000678" matches order number "678".
             var ourOrderNo = filenameParts[1].TrimStart('0');
