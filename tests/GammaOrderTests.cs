@@ -55,6 +55,7 @@ insert into [EW$Købslinje] (Bilagsnr_, Linjenr_, Type, Nummer, Lev_Varenr_, Ant
 
             var json = JObject.Parse(order.SendOrder(debug: true));
             Assert.Equal("K-RIM", (string)json["orderComment"]);
+            Assert.Equal("Home", (string)json["deliveryMethod"]);
             Assert.Equal(JObject.Parse("{articleNumber: 51234, quantity: 4}"), json["rimFront"]);
             // Not a direct delivery, so no address of the customer's.
             Assert.Null(json["foreignShippingStreet"]);

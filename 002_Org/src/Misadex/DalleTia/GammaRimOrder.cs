@@ -18,6 +18,7 @@ namespace Misadex.DalleTia
         {
             var rimLine = Lines.Single(p => p.EW_Vare.Statistikgruppe == 1 || p.EW_Vare.Statistikgruppe == 2);
             var order = new PlaceWheelOrder(
+                deliveryMethod: DeliveryMethod.Home,
                 orderComment: Remark,
                 rimFront: new WheelOrderItem(ToGammaItemId(rimLine.Lev_Varenr_), (int)rimLine.Antal));
             if (DirekteLevering)
