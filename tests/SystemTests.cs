@@ -51,6 +51,8 @@ namespace Backend.Tests
             // Tuesday to the Sunday after it.
             Assert.Equal(4, new DateTime(2026, 12, 13).CalculateWorkdaysCount(new DateTime(2026, 12, 8)));
             Assert.Equal(0, new DateTime(2026, 12, 12).CalculateWorkdaysCount(new DateTime(2026, 12, 12)));
+            // Saturday to the Saturday after it.
+            Assert.Equal(5, new DateTime(2026, 12, 12).CalculateWorkdaysCount(new DateTime(2026, 12, 5)));
             // Christmas Eve and Christmas Day are left out; both ends count whatever the time.
             Assert.Equal(3, new DateTime(2026, 12, 27, 8, 0, 0).CalculateWorkdaysCount(new DateTime(2026, 12, 21, 17, 0, 0)));
             Assert.Equal(10, new DateTime(2026, 12, 18).CalculateWorkdaysCount(new DateTime(2026, 12, 7)));
