@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using Misadex.SyslogClient;
 using Xunit;
 
@@ -36,8 +39,18 @@ namespace Backend.Tests
         public void SendWritesPriorityTimestampHostAndBody()
         {
             SyslogSender.Facility = 1;
-            SyslogSender.Send(null, SyslogPriorityType.Warning, new DateTime(2026, 12, 4, 8, 5, 9), "line one\nline two");
-            Assert.Equal("<12>dec 04 08:05:09 testhost line oneline two", Receive());
+            var original = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("da-DK");
+            try
+            {
+                SyslogSender.Send(null, SyslogPriorityType.Warning, new DateTime(2026, 12, 4, 8, 5, 9), "line one\nline two");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = original;
+            }
+            // The timestamp is English, whatever the current culture.
+            Assert.Equal("<12>Dec 04 08:05:09 testhost line oneline two", Receive());
 
             SyslogSender.Error("broken");
             Assert.StartsWith("<11>", Receive());
@@ -52,8 +65,14 @@ namespace Backend.Tests
             SyslogSender.Send(null, SyslogPriorityType.Debug, new DateTime(2026, 12, 4), body);
 
             var parts = new List<string> { Receive(), Receive() };
-            Assert.Equal("<7>dec 04 00:00:00 testhost " + new string('a', 870) + " (1) continued ...", parts[0]);
-            Assert.Equal("<7>dec 04 00:00:00 testhost ... continued ... " + new string('b', 870) + "end", parts[1]);
+            Assert.Equal("<7>Dec 04 00:00:00 testhost " + new string('a', 870) + " (1) continued ...", parts[0]);
+            Assert.Equal("<7>Dec 04 00:00:00 testhost ... continued ... " + new string('b', 870) + "end", parts[1]);
+        }
+
+        [Fact]
+        public void SendsFromSeveralThreadsDoNotFail()
+        {
+            Parallel.For(0, 200, i => SyslogSender.Debug("message " + i));
         }
 
         [Fact]

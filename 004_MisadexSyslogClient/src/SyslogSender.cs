@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Net.Sockets;
 using System.Net;
+using System.Globalization;
 
 namespace Misadex.SyslogClient
 {
@@ -12,8 +13,6 @@ namespace Misadex.SyslogClient
 	{
 		private const int MAX_LENGTH = 900;
 		#region IP property
-		private static UdpClient udp;
-
 		private static string sysLogIpAddress;
 		/// <summary>
 		/// Get or set Ip address
@@ -142,17 +141,18 @@ namespace Misadex.SyslogClient
 					number++;
 					body = "... continued ... " + body.Substring(MAX_LENGTH-30, body.Length - MAX_LENGTH + 30);
 				}
-				udp = new UdpClient(ipAddress, 514);
-				// Syslog PRI value: facility times 8 plus severity, so facility 1 with Warning (4)
-				// gives 12.
-				int pri = (facility * 8) + (int)priority;
-				// Timestamp is lowercased and newlines are removed so the message stays on one
-				// line.
-				string[] strArray = new string[] { "<", pri.ToString(), ">", time.ToString("MMM dd HH:mm:ss ").ToLower(), machine + " ", body.Replace("\n", "") };
-				byte[] bytes = ascii.GetBytes(string.Concat(strArray));
-				udp.Send(bytes, bytes.Length);
-				udp.Close();
-				udp = null;
+				// Each send has its own client, closed even when sending fails.
+				using (UdpClient udp = new UdpClient(ipAddress, 514))
+				{
+					// Syslog PRI value: facility times 8 plus severity, so facility 1 with Warning (4)
+					// gives 12.
+					int pri = (facility * 8) + (int)priority;
+					// Timestamp has the English month whatever the culture, and newlines are removed
+					// so the message stays on one line.
+					string[] strArray = new string[] { "<", pri.ToString(), ">", time.ToString("MMM dd HH:mm:ss ", CultureInfo.InvariantCulture), machine + " ", body.Replace("\n", "") };
+					byte[] bytes = ascii.GetBytes(string.Concat(strArray));
+					udp.Send(bytes, bytes.Length);
+				}
 			}
 			catch
 			{
