@@ -8,7 +8,7 @@ namespace Backend.Tests
 {
     /// <summary>
     /// The SQLite stand-in for Navision: the file of the connection string "Navision", made anew
-    /// from 002_Org's schema once a test run, before the first statement.
+    /// from Org's schema once a test run, before the first statement.
     /// </summary>
     static class NavisionDatabase
     {
