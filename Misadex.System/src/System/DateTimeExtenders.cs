@@ -111,8 +111,7 @@ namespace System
         {
             int a = year % 19;
             int b = year / 100;
-            int c;
-            c = c = (b - (b / 4) - ((8 * b + 13) / 25) + (19 * a) + 15) % 30;
+            int c = (b - (b / 4) - ((8 * b + 13) / 25) + (19 * a) + 15) % 30;
             int d = (c - (c / 28) * (1 - (c / 28) * (29 / (c + 1)) * ((21 - a) / 11)));
             // Day is counted from March 1, so 32 becomes April 1 below.
             day = (d - ((year + (year / 4) + d + 2 - b + (b / 4)) % 7) + 28);
