@@ -9,10 +9,10 @@ namespace Extensions
         /// Returns the first StringValueAttribute text on the enum member, or an empty string when
         /// the member has none.
         /// </summary>
-        public static string GetStringValue(this Enum a)
+        public static string GetStringValue(this Enum value)
         {
             StringValueAttribute[] _Attribs =
-                a.GetType().GetField(a.ToString()).GetCustomAttributes(
+                value.GetType().GetField(value.ToString()).GetCustomAttributes(
                 typeof(StringValueAttribute), false) as StringValueAttribute[];
             return
               _Attribs != null && _Attribs.Length > 0
