@@ -79,14 +79,14 @@ namespace Misadex.DalleTia
             {
                 throw new Exception($"Lev.Varenr '{levItemId}' skal have formen 'nnn_nnn'.");
             }
-            int tmp;
+            int gammaItemId;
             // Parts longer than the pad width are kept whole, and a combined value beyond the int
             // range fails parsing.
-            if (!Int32.TryParse(parts[0].PadLeft(3, '0') + parts[1].PadLeft(4, '0'), out tmp))
+            if (!Int32.TryParse(parts[0].PadLeft(3, '0') + parts[1].PadLeft(4, '0'), out gammaItemId))
             {
                 throw new Exception($"Lev.Varenr '{levItemId}' skal være et tal.");
             }
-            return tmp;
+            return gammaItemId;
         }
 
         protected bool DirekteLevering { get; }
