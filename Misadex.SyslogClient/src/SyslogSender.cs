@@ -149,8 +149,7 @@ namespace Misadex.SyslogClient
 					int pri = (facility * 8) + (int)priority;
 					// Timestamp has the English month whatever the culture, and newlines are removed
 					// so the message stays on one line.
-					string[] strArray = new string[] { "<", pri.ToString(), ">", time.ToString("MMM dd HH:mm:ss ", CultureInfo.InvariantCulture), machine + " ", body.Replace("\n", "") };
-					byte[] bytes = ascii.GetBytes(string.Concat(strArray));
+					byte[] bytes = ascii.GetBytes(string.Concat("<", pri.ToString(), ">", time.ToString("MMM dd HH:mm:ss ", CultureInfo.InvariantCulture), machine + " ", body.Replace("\n", "")));
 					udp.Send(bytes, bytes.Length);
 				}
 			}
