@@ -66,7 +66,6 @@ namespace Misadex.InterEDI
 			return responseString
 				.Split('\n')
 				.Where(p => p != "*END*" && p.Length > 0)
-				.ToArray()
 				.Select(line => new OrderResponse(line))
 				.ToList();
 		}
